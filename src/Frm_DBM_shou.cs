@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Webpdt3.WebClass;
 using System.Data;
 
 using DevComponents.DotNetBar;

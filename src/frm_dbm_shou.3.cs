@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using sweighv4.appDBUtil;
 
 namespace sweighv4
 {

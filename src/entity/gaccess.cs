@@ -1,0 +1,6 @@
+namespace sweighv4.entity
+{
+    public class gaccess
+    {
+    }
+}
