@@ -313,7 +313,7 @@ namespace sweighv4
         {
             // A contract number that already exists gives a message and inserts nothing. The
             // dialog stays open.
-            if (!DataOper.dt_gccount(cbx_fhtid.Text))
+            if (!DataOper.dt_gccount(cbx_fhtid.Text.Trim()))
             {
                 string sql = "insert into gongcheng(合同编号,货名,累计方数,车次,工程名称,工程部位,收货单位,强度等级,坍落度,浇筑方式) " +
                  " values(@htid,@huoming,@lj,@cs,@name,@buwei,@shouhuo,@qiangdu,@tanluo,@jiaozhu)";
