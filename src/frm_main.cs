@@ -121,22 +121,48 @@ namespace sweighv4
 
         private void mi_gcadd_Click(object sender, EventArgs e)
         {
+            frm_gongcheng_add.ls_flag = "add";
+            frm_gongcheng_add frm = new frm_gongcheng_add();
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_gcmodify_Click(object sender, EventArgs e)
         {
+            string ls_htid = selected_value(dgv_gongcheng);
+            if (ls_htid == null) return;
+            frm_gongcheng_add.ls_flag = "modify";
+            Parameter.str_htid = ls_htid;
+            frm_gongcheng_add frm = new frm_gongcheng_add();
+            frm.Text = "修改合同信息";
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_driveradd_Click(object sender, EventArgs e)
         {
+            frm_driver_add frm = new frm_driver_add();
+            frm.Text = "增加司机信息";
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_drivermodify_Click(object sender, EventArgs e)
         {
+            string ls_name = selected_value(dgv_driver);
+            if (ls_name == null) return;
+            DataOper.g_tempara = ls_name;
+            frm_driver_add frm = new frm_driver_add();
+            frm.Text = "修改司机信息";
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_yunfei_Click(object sender, EventArgs e)
         {
+            frm_yunfei frm = new frm_yunfei();
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_chart_Click(object sender, EventArgs e)
