@@ -45,6 +45,7 @@ namespace sweighv4
         public frm_fa_chart()
         {
             InitializeComponent();
+            Report = new grproLib.GridppReport();
         }
         /// <summary>
         /// Static, so the goods name and X-axis choice outlive this form and carry over into the

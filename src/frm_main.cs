@@ -141,6 +141,9 @@ namespace sweighv4
 
         private void mi_chart_Click(object sender, EventArgs e)
         {
+            frm_fa_chart frm = new frm_fa_chart();
+            frm.ls_where = "cs='1'";
+            frm.ShowDialog();
         }
 
         private void frm_main_FormClosed(object sender, FormClosedEventArgs e)
