@@ -78,7 +78,7 @@ namespace sweighv4
                         lines.Insert(li_end, key + "=" + val);
                     }
                 }
-                File.WriteAllLines(filePath, lines.ToArray(), Encoding.UTF8);
+                File.WriteAllLines(filePath, lines.ToArray(), new UTF8Encoding(false));
                 return 1;
             }
             catch (Exception)

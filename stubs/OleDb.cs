@@ -90,6 +90,12 @@ namespace System.Data.OleDb
                     lc_quote = c;
                     sb.Append(c);
                 }
+                else if (Regex.IsMatch(sql.Substring(i), @"^left\s*\(", RegexOptions.IgnoreCase) && (i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_')))
+                {
+                    // LEFT is a keyword in SQLite, so Access's left() goes by another name.
+                    sb.Append("access_left");
+                    i += 3;
+                }
                 else if (c == '?' || (c == '@' && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_')))
                 {
                     if (c == '@')
@@ -143,7 +149,7 @@ namespace System.Data.OleDb
         }
     }
 
-    [SqliteFunction(Name = "left", Arguments = 2, FuncType = FunctionType.Scalar)]
+    [SqliteFunction(Name = "access_left", Arguments = 2, FuncType = FunctionType.Scalar)]
     internal class AccessLeft : SqliteFunction
     {
         public override object Invoke(object[] args)

@@ -1,6 +1,7 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
 using System.Text;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,6 +29,7 @@ namespace sweighv4.tests
             Db.Fresh();
             frm_login f = new frm_login();
             f.Show();
+            Assert.Contains("软件不在试用期", File.ReadAllText(Path.Combine(Application.StartupPath, "log.txt")));
             Assert.Contains("用户名不能为空！", Login(f, "", "x")[0]);
             Assert.Contains("密码不能为空！", Login(f, "admin", "")[0]);
             Assert.Contains("查无此人！", Login(f, "nobody", "x")[0]);
@@ -43,6 +45,49 @@ namespace sweighv4.tests
             Assert.Equal("示例建材股份公司", m.Text);
             m.Close();
             Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void Supplier_logs_in_with_the_day_password()
+        {
+            Db.Fresh();
+            frm_login f = new frm_login();
+            f.Show();
+            string ls_pwd = (DateTime.Now.Day * 2 + DateTime.Now.Month).ToString();
+            Assert.Contains("查无此人！", Login(f, "gys", ls_pwd + "0")[0]);
+            Assert.Empty(Login(f, "gys", ls_pwd));
+            frm_main m = MainWindow();
+            Assert.NotNull(m);
+            Assert.Equal("4", DataOper.gs_xfjb);
+            Assert.Equal("上线", Db.Scalar("select 状态 from [work] where 工号='供应商'"));
+            m.Close();
+        }
+
+        [Fact]
+        public void Blank_server_name_opens_the_database_settings_first_and_they_are_saved()
+        {
+            Db.Fresh();
+            VideoOperate.WritePrivateProfileString("DataBase", "SQLServerName", "", Db.IniPath);
+            string[] ls_vals = { "srv1", "db1", "dsn1", "user1", "pwd1" };
+            string[] ls_boxes = { "tb_servername", "tb_dbname", "tb_dnsname", "tb_user", "tb_pwd" };
+            frm_login f = new frm_login();
+            List<string> texts = Ui.Run(() => f.Show(), d =>
+            {
+                for (int i = 0; i < ls_boxes.Length; i++) Ui.Find<TextBox>(d, ls_boxes[i]).Text = ls_vals[i];
+                Ui.Click(d, "btn_ok");
+            });
+            Assert.Contains("数据库设置", texts[0]);
+            string[] ls_keys = { "SQLServerName", "DbName", "DSNname", "Userid", "PassWord" };
+            StringBuilder sb = new StringBuilder(255);
+            for (int i = 0; i < ls_keys.Length; i++)
+            {
+                VideoOperate.GetPrivateProfileString("DataBase", ls_keys[i], "", sb, 255, Db.IniPath);
+                Assert.Equal(ls_vals[i], sb.ToString());
+            }
+            string ls_shown = null;
+            Ui.Run(() => new frm_dbsettings().ShowDialog(), d => { ls_shown = Ui.Find<TextBox>(d, "tb_user").Text; d.Close(); });
+            Assert.Equal("user1", ls_shown);
+            f.Close();
         }
     }
 }
