@@ -55,11 +55,11 @@ namespace sweighv4
             ls_fmsibang = "";
             ls_fpsibang = "";
             // These weights are set to "0" no matter what the flags say. Flag positions 7 and 8
-            // later only reset the same boxes again.
+            // (dispatch 11 and 12) later only reset the same boxes again.
             tb_smz.Text = "0";
             tb_spz.Text = "0";
             tb_fmz.Text = "0";
-            tb_fmz.Text = "0";
+            tb_fpz.Text = "0";
 
             // The flag set is looked up by table name. "shou" is receiving and, further down, "fa"
             // is dispatch.
