@@ -113,10 +113,22 @@ namespace sweighv4
 
         private void mi_bulu_Click(object sender, EventArgs e)
         {
+            frm_dbm_shou frm = new frm_dbm_shou();
+            frm.ls_type = "补录";
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_modify_Click(object sender, EventArgs e)
         {
+            bool lb_shou = tab_list.SelectedTab == tabp_shou;
+            string ls_xh = selected_value(lb_shou ? dgv_shou : dgv_fa);
+            if (ls_xh == null) return;
+            frm_dbm_shou frm = new frm_dbm_shou();
+            frm.ls_type = lb_shou ? "shou" : "fa";
+            frm.ls_id = ls_xh;
+            frm.ShowDialog();
+            load_list();
         }
 
         private void mi_gcadd_Click(object sender, EventArgs e)
