@@ -104,6 +104,9 @@ namespace sweighv4
 
         private void mi_param_Click(object sender, EventArgs e)
         {
+            frm_param frm = new frm_param();
+            frm.ShowDialog();
+            this.Text = paramaterset.gs_Mainbt;
         }
 
         private void mi_exit_Click(object sender, EventArgs e)
