@@ -105,6 +105,8 @@ namespace sweighv4
         private void mi_param_Click(object sender, EventArgs e)
         {
             frm_param frm = new frm_param();
+            // 退出 hides the form; on Windows that ends ShowDialog, under Mono the dialog loop goes on
+            frm.VisibleChanged += delegate { if (!frm.Visible) frm.Close(); };
             frm.ShowDialog();
             this.Text = paramaterset.gs_Mainbt;
         }
