@@ -25,23 +25,11 @@ namespace sweighv4.tests
         /// <summary>Logs in as admin and opens the chart from the main window's menu; the handler works the chart form.</summary>
         static void FromMainWindow(Action<Form> chart)
         {
-            frm_login f = new frm_login();
-            f.Show();
-            Ui.Find<TextBox>(f, "tb_users").Text = "admin";
-            Ui.Find<TextBox>(f, "tb_pwd").Text = "admin";
-            Ui.Run(() => Ui.Click(f, "btn_ok"));
-            frm_main m = null;
-            foreach (Form o in Application.OpenForms)
-                if (o is frm_main) m = (frm_main)o;
-            try
+            Ui.LoggedIn(m => Ui.Run(() => Ui.Field<ToolStripMenuItem>(m, "mi_chart").PerformClick(), f_chart =>
             {
-                Ui.Run(() => Ui.Field<ToolStripMenuItem>(m, "mi_chart").PerformClick(), f_chart =>
-                {
-                    try { chart(f_chart); }
-                    finally { f_chart.Close(); }
-                });
-            }
-            finally { m.Close(); }
+                try { chart(f_chart); }
+                finally { f_chart.Close(); }
+            }));
         }
 
         /// <summary>

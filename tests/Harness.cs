@@ -91,6 +91,21 @@ namespace sweighv4.tests
             return sb.ToString();
         }
 
+        /// <summary>Logs in as admin and works the main window, which is closed after.</summary>
+        public static void LoggedIn(Action<frm_main> work)
+        {
+            frm_login f = new frm_login();
+            f.Show();
+            Find<TextBox>(f, "tb_users").Text = "admin";
+            Find<TextBox>(f, "tb_pwd").Text = "admin";
+            Run(() => Click(f, "btn_ok"));
+            frm_main m = null;
+            foreach (Form o in OpenForms())
+                if (o is frm_main) m = (frm_main)o;
+            try { work(m); }
+            finally { m.Close(); }
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);

@@ -11,27 +11,15 @@ namespace sweighv4.tests
         /// <summary>Logs in as admin, opens 补录 from the main window, works the ticket form, closes both.</summary>
         static void Backfill(Action<Form> work)
         {
-            frm_login l = new frm_login();
-            l.Show();
-            Ui.Find<TextBox>(l, "tb_users").Text = "admin";
-            Ui.Find<TextBox>(l, "tb_pwd").Text = "admin";
-            Ui.Run(() => Ui.Click(l, "btn_ok"));
-            frm_main m = null;
-            foreach (Form o in Application.OpenForms)
-                if (o is frm_main) m = (frm_main)o;
-            try
+            Ui.LoggedIn(m => Ui.Run(() => Ui.Field<ToolStripMenuItem>(m, "mi_bulu").PerformClick(), f =>
             {
-                Ui.Run(() => Ui.Field<ToolStripMenuItem>(m, "mi_bulu").PerformClick(), f =>
+                try
                 {
-                    try
-                    {
-                        while (Ui.Field<Timer>(f, "timer1").Enabled) Application.DoEvents();
-                        work(f);
-                    }
-                    finally { f.Close(); }
-                });
-            }
-            finally { m.Close(); }
+                    while (Ui.Field<Timer>(f, "timer1").Enabled) Application.DoEvents();
+                    work(f);
+                }
+                finally { f.Close(); }
+            }));
         }
 
         static void Type(Form f, string name, string text)

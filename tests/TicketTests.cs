@@ -8,21 +8,6 @@ namespace sweighv4.tests
 {
     public class TicketTests
     {
-        /// <summary>Logs in as admin and works the main window, which is closed after.</summary>
-        static void MainWindow(Action<frm_main> work)
-        {
-            frm_login f = new frm_login();
-            f.Show();
-            Ui.Find<TextBox>(f, "tb_users").Text = "admin";
-            Ui.Find<TextBox>(f, "tb_pwd").Text = "admin";
-            Ui.Run(() => Ui.Click(f, "btn_ok"));
-            frm_main m = null;
-            foreach (Form o in Application.OpenForms)
-                if (o is frm_main) m = (frm_main)o;
-            try { work(m); }
-            finally { m.Close(); }
-        }
-
         /// <summary>Opens the ticket form from a menu item of the main window, waits for its start-up, works it and closes it.</summary>
         static void Ticket(frm_main m, string menu, Action<Form> work)
         {
@@ -110,7 +95,7 @@ namespace sweighv4.tests
         {
             Db.Fresh();
             Db.Exec("insert into cizu(cczz,bbzz,b1,b2) values('黄沙','货名','1500','')");
-            MainWindow(m =>
+            Ui.LoggedIn(m =>
             {
                 string ls_id = null, ls_values = null, ls_next = null;
                 List<string> saved = null;
@@ -143,7 +128,7 @@ namespace sweighv4.tests
             Db.Exec("insert into cizu(cczz,bbzz,b1,b2) values('黄沙','货名','1500','')");
             Shou("010000000001", 30000, 12000);
             Shou("010000000002", 25000, 10000);
-            MainWindow(m =>
+            Ui.LoggedIn(m =>
             {
                 Select(m, "tabp_shou", "dgv_shou", "010000000001");
                 string ls_loaded = null;
@@ -171,7 +156,7 @@ namespace sweighv4.tests
             Fa("010000000001", 8, 1, 8);
             Fa("010000000002", 8, 2, 16);
             Db.Exec("update shujusetfa set clear=substr(clear,1,12)||'1'||substr(clear,14) where sign='1'");
-            MainWindow(m =>
+            Ui.LoggedIn(m =>
             {
                 string ls_filled = null, ls_values = null, ls_next = null;
                 List<string> saved = null;
@@ -205,7 +190,7 @@ namespace sweighv4.tests
             Fa("010000000001", 10, 1, 10);
             Fa("010000000002", 10, 2, 20);
             Fa("010000000003", 10, 3, 30);
-            MainWindow(m =>
+            Ui.LoggedIn(m =>
             {
                 Select(m, "tabp_fa", "dgv_fa", "010000000002");
                 List<string> saved = null;
@@ -228,7 +213,7 @@ namespace sweighv4.tests
             Db.Exec("insert into cizu(cczz,bbzz,b1,b2) values('黄沙','货名','1500','按体积')");
             string ls_day = DateTime.Now.ToString("yyyyMMdd") + "01";
             List<string> shown = new List<string>();
-            MainWindow(m => Ticket(m, "mi_bulu", f =>
+            Ui.LoggedIn(m => Ticket(m, "mi_bulu", f =>
             {
                 shown.Add(Texts(f, "tb_sid"));
                 Type(f, "tb_shanshui", "5");
@@ -255,7 +240,7 @@ namespace sweighv4.tests
             Fa("010000000001", 10, 1, 10);
             Fa("010000000002", 10, 2, 20);
             List<string> shown = new List<string>();
-            MainWindow(m =>
+            Ui.LoggedIn(m =>
             {
                 Select(m, "tabp_fa", "dgv_fa", "010000000001");
                 Ticket(m, "mi_modify", f =>
@@ -287,7 +272,7 @@ namespace sweighv4.tests
             Db.Exec("update shujusetshou set 车号='车牌号' where sign='1'");
             Db.Exec("update shujusetfa set bt=substr(bt,1,25)||'1'||substr(bt,27) where sign='1'");
             List<string> shown = new List<string>();
-            MainWindow(m => Ticket(m, "mi_bulu", f =>
+            Ui.LoggedIn(m => Ticket(m, "mi_bulu", f =>
             {
                 Type(f, "cbx_sprod", "黄沙");
                 shown.AddRange(Save(f));
