@@ -123,6 +123,7 @@ namespace grproLib
             tb.Dock = DockStyle.Fill;
             tb.Text = Describe().Replace("\n", "\r\n").Replace("\r\r", "\r");
             f.Controls.Add(tb);
+            f.Shown += delegate { tb.Select(0, 0); };
             if (showModal) f.ShowDialog();
             else f.Show();
         }
