@@ -1,7 +1,5 @@
-using grproLib;
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -13,7 +11,6 @@ namespace sweighv4
     /// </summary>
     public class frm_fa_prnt : Form
     {
-        private GridppReport Report = new GridppReport();
         private IContainer components;
 
         public frm_fa_prnt()
@@ -23,25 +20,7 @@ namespace sweighv4
 
         private void frm_fa_prnt_Load(object sender, EventArgs e)
         {
-            DataTable dt_set = DataOper.dt_allshujusetlist("fa");
-            DataTable dt_pmx = DataOper.dt_msflist(DataOper.g_tempara, "fa");
-            string ls_content = "";
-            foreach (DataRow dr in dt_pmx.Rows)
-            {
-                // The last four settings columns are sign, clear, bt and ID; the others follow
-                // the ticket's columns by position.
-                for (int i = 0; i < dt_set.Columns.Count - 4; i++)
-                {
-                    if (dt_set.Rows[0][i].ToString().Length > 0 && dr[i].ToString().Length > 0)
-                    {
-                        ls_content = ls_content + dt_set.Rows[0][i].ToString() + "：" + dr[i].ToString() + "\r\n";
-                    }
-                }
-            }
-            Report.LoadFromFile(Application.StartupPath + "\\Report\\fa.grf");
-            Report.ControlByName("txt_title").AsStaticBox.Text = Parameter.str_printbt;
-            Report.ControlByName("txt_content").AsStaticBox.Text = ls_content;
-            Report.PrintPreview(true);
+            frm_shou_prnt.print_ticket("fa");
             this.Close();
         }
 

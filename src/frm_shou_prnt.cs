@@ -13,7 +13,6 @@ namespace sweighv4
     /// </summary>
     public class frm_shou_prnt : Form
     {
-        private GridppReport Report = new GridppReport();
         private IContainer components;
 
         public frm_shou_prnt()
@@ -23,8 +22,19 @@ namespace sweighv4
 
         private void frm_shou_prnt_Load(object sender, EventArgs e)
         {
-            DataTable dt_set = DataOper.dt_allshujusetlist("shou");
-            DataTable dt_pmx = DataOper.dt_msflist(DataOper.g_tempara, "shou");
+            print_ticket("shou");
+            this.Close();
+        }
+
+        /// <summary>
+        /// Prints the finished ticket of ls_type ("shou" or "fa", as frm_fa_prnt calls it) whose 序号
+        /// is DataOper.g_tempara, with the template Report\ls_type.grf.
+        /// </summary>
+        internal static void print_ticket(string ls_type)
+        {
+            GridppReport Report = new GridppReport();
+            DataTable dt_set = DataOper.dt_allshujusetlist(ls_type);
+            DataTable dt_pmx = DataOper.dt_msflist(DataOper.g_tempara, ls_type);
             string ls_content = "";
             foreach (DataRow dr in dt_pmx.Rows)
             {
@@ -38,11 +48,10 @@ namespace sweighv4
                     }
                 }
             }
-            Report.LoadFromFile(Application.StartupPath + "\\Report\\shou.grf");
+            Report.LoadFromFile(Application.StartupPath + "\\Report\\" + ls_type + ".grf");
             Report.ControlByName("txt_title").AsStaticBox.Text = Parameter.str_printbt;
             Report.ControlByName("txt_content").AsStaticBox.Text = ls_content;
             Report.PrintPreview(true);
-            this.Close();
         }
 
         protected override void Dispose(bool disposing)
