@@ -62,6 +62,7 @@ namespace System.Data.OleDb
 
     public class OleDbCommand : IDisposable
     {
+        private static readonly Regex LeftCall = new Regex(@"\Gleft\s*\(", RegexOptions.IgnoreCase);
         private readonly SqliteCommand cmd;
         public readonly List<OleDbParameter> Parameters = new List<OleDbParameter>();
 
@@ -90,7 +91,7 @@ namespace System.Data.OleDb
                     lc_quote = c;
                     sb.Append(c);
                 }
-                else if (Regex.IsMatch(sql.Substring(i), @"^left\s*\(", RegexOptions.IgnoreCase) && (i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_')))
+                else if (LeftCall.IsMatch(sql, i) && (i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_')))
                 {
                     // LEFT is a keyword in SQLite, so Access's left() goes by another name.
                     sb.Append("access_left");
