@@ -43,7 +43,7 @@ namespace sweighv4
             try
             {
                 List<string> lines = new List<string>(read(filePath));
-                int li_sec = find_section(lines.ToArray(), section);
+                int li_sec = find_section(lines, section);
                 if (key == null)
                 {
                     if (li_sec >= 0)
@@ -61,7 +61,7 @@ namespace sweighv4
                         lines.Add("[" + section + "]");
                         li_sec = lines.Count - 1;
                     }
-                    int li_key = find_key(lines.ToArray(), li_sec, key);
+                    int li_key = find_key(lines, li_sec, key);
                     if (val == null)
                     {
                         if (li_key >= 0) lines.RemoveAt(li_key);
@@ -98,9 +98,9 @@ namespace sweighv4
             return ls.StartsWith("[") && ls.IndexOf(']') > 0;
         }
 
-        private static int find_section(string[] lines, string section)
+        private static int find_section(IList<string> lines, string section)
         {
-            for (int i = 0; i < lines.Length; i++)
+            for (int i = 0; i < lines.Count; i++)
             {
                 if (is_section(lines[i]))
                 {
@@ -112,9 +112,9 @@ namespace sweighv4
             return -1;
         }
 
-        private static int find_key(string[] lines, int li_sec, string key)
+        private static int find_key(IList<string> lines, int li_sec, string key)
         {
-            for (int i = li_sec + 1; i < lines.Length && !is_section(lines[i]); i++)
+            for (int i = li_sec + 1; i < lines.Count && !is_section(lines[i]); i++)
             {
                 int li_eq = lines[i].IndexOf('=');
                 if (li_eq > 0 && !lines[i].TrimStart().StartsWith(";") && string.Equals(lines[i].Substring(0, li_eq).Trim(), key, StringComparison.OrdinalIgnoreCase))
