@@ -360,13 +360,13 @@ namespace sweighv4
                         }
                     }
 
-                    dt = DataOper.dt_cizu("强度等级");
+                    dt = DataOper.dt_cizu("等级");
                     if (dt != null && dt.Rows.Count > 0)
                     {
-                        cbx_fqiangdu.Items.Clear();
+                        cbx_sgg.Items.Clear();
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
-                            cbx_fqiangdu.Items.Add(dt.Rows[i][0].ToString());
+                            cbx_sgg.Items.Add(dt.Rows[i][0].ToString());
                         }
                     }
 

@@ -310,10 +310,11 @@ namespace sweighv4
         /// Saves the ticket of the side lb_sfflag names (false receiving, true dispatch) after the
         /// required-field check. Back-fill inserts a finished ticket and readies the next one;
         /// modify updates the ticket ls_oldid. The change text goes to the log, and g_tempara
-        /// holds the saved 序号 for the print button.
+        /// holds the saved 序号 for the print button; a refused save leaves it empty.
         /// </summary>
         private void btn_ok_Click(object sender, EventArgs e)
         {
+            DataOper.g_tempara = "";
             if (checkbt() == false)
             {
                 return;

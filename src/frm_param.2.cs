@@ -61,6 +61,7 @@ namespace sweighv4
 			}
 			else
 			{
+				cbx_run.Checked=true;
 				cbx_run.Text="开机运行称重管理软件";
 			}
 

@@ -29,6 +29,8 @@ namespace sweighv4.tests
             return sb.ToString();
         }
 
+        const string ls_winlogon = "HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon";
+
         [Fact]
         public void Settings_unlock_with_the_password_are_saved_by_apply_and_shown_again()
         {
@@ -39,11 +41,16 @@ namespace sweighv4.tests
             Assert.Contains("密码错误!", texts[1]);
 
             bool lb_unlocked = false;
+            Microsoft.Win32.Registry.SetValue(ls_winlogon, "shell", "Explorer.exe");
+            string ls_run = null;
             texts = OpenParam(m, f =>
             {
                 Ui.Find<TextBox>(f, "tb_pwd").Text = "123456";
                 Ui.Click(f, "btn_ok");
                 lb_unlocked = Ui.Find(f, "tab_param").Enabled && Ui.Find(f, "btn_modify").Enabled;
+                CheckBox cbx_run = Ui.Find<CheckBox>(f, "cbx_run");
+                ls_run = cbx_run.Checked + cbx_run.Text;
+                Ui.Click(cbx_run);
                 Ui.Find<TextBox>(f, "tb_maintitle").Text = "新建材公司";
                 Ui.Find<TextBox>(f, "tb_taihao").Text = "3";
                 Ui.Find<TextBox>(f, "tb_ch").Text = "车牌号";
@@ -56,6 +63,8 @@ namespace sweighv4.tests
                 Later(f, () => { Ui.Click(f, "btn_modify"); Ui.Click(f, "btn_cancle"); });
             });
             Assert.True(lb_unlocked);
+            Assert.Equal("False开机运行：Explorer.exe", ls_run);
+            Assert.Equal(Application.ExecutablePath, Microsoft.Win32.Registry.GetValue(ls_winlogon, "shell", null));
             Assert.Contains("参数保存成功！", texts[1]);
             Assert.Equal("新建材公司", m.Text);
             Assert.Equal("03", DataOper.gs_taihao);
@@ -70,13 +79,14 @@ namespace sweighv4.tests
             OpenParam(m, f =>
             {
                 ls_shown = Ui.Find(f, "tb_maintitle").Text + "|" + Ui.Find(f, "tb_taihao").Text + "|" + Ui.Find(f, "tb_ch").Text + "|" + Ui.Find<CheckBox>(f, "chb_sch").Checked
-                    + Ui.Find<CheckBox>(f, "chb_s2").Checked + Ui.Find<CheckBox>(f, "chb_s5").Checked + "|" + Ui.Find(f, "tb_fby20").Text + "|" + Ui.Find<CheckBox>(f, "chb_f63").Checked;
+                    + Ui.Find<CheckBox>(f, "chb_s2").Checked + Ui.Find<CheckBox>(f, "chb_s5").Checked + "|" + Ui.Find(f, "tb_fby20").Text + "|" + Ui.Find<CheckBox>(f, "chb_f63").Checked
+                    + "|" + Ui.Find<CheckBox>(f, "cbx_run").Checked + Ui.Find(f, "cbx_run").Text;
                 Ui.Find<TextBox>(f, "tb_pwd").Text = "123456";
                 Ui.Click(f, "btn_ok");
                 Ui.Find<TextBox>(f, "tb_ch").Text = "未应用";
                 Ui.Click(f, "btn_cancle");
             });
-            Assert.Equal("新建材公司|3|车牌号|TrueFalseTrue|运单号|True", ls_shown);
+            Assert.Equal("新建材公司|3|车牌号|TrueFalseTrue|运单号|True|True开机运行称重管理软件", ls_shown);
             Assert.Equal("车牌号", Db.Scalar("select 车号 from shujusetshou where sign='1'"));
             m.Close();
         }

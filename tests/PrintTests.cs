@@ -104,19 +104,23 @@ namespace sweighv4.tests
         }
 
         [Fact]
-        public void A_ticket_not_saved_as_finished_gives_the_warning_and_no_preview()
+        public void A_ticket_not_saved_as_finished_after_a_printed_one_gives_the_warning_and_no_preview()
         {
             Db.Fresh();
-            List<string> shown = null;
+            List<string> printed = null, shown = null;
             Backfill(f =>
             {
+                Type(f, "cbx_sch", "苏A12345");
+                Type(f, "cbx_sprod", "黄沙");
+                printed = Print(f);
                 Type(f, "cbx_sprod", "黄沙");
                 shown = Print(f);
             });
+            Assert.NotNull(Preview(printed));
             Assert.Equal(2, shown.Count);
             Assert.Contains("车号不能为空", shown[0]);
             Assert.Contains("没有要打印的行或者打印的是临时数据", shown[1]);
-            Assert.Equal("0", Db.Scalar("select count(*) from shou"));
+            Assert.Equal("1", Db.Scalar("select count(*) from shou"));
         }
     }
 }

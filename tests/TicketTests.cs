@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -95,6 +96,7 @@ namespace sweighv4.tests
         {
             Db.Fresh();
             Db.Exec("insert into cizu(cczz,bbzz,b1,b2) values('黄沙','货名','1500','')");
+            Db.Exec("insert into cizu(cczz,bbzz) values('一级','等级')");
             Ui.LoggedIn(m =>
             {
                 string ls_id = null, ls_values = null, ls_next = null;
@@ -102,6 +104,7 @@ namespace sweighv4.tests
                 Ticket(m, "mi_bulu", f =>
                 {
                     ls_id = Texts(f, "tb_sid");
+                    Assert.Equal(new object[] { "一级" }, Ui.Find<ComboBox>(f, "cbx_sgg").Items.Cast<object>());
                     Type(f, "cbx_sch", "苏A12345");
                     Type(f, "cbx_sprod", "黄沙");
                     Type(f, "tb_smz", "30000");
