@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Common;
 
 namespace sweighv4
 {
@@ -33,10 +34,10 @@ namespace sweighv4
         private TabPage tabp_fa;
         private TabPage tabp_gongcheng;
         private TabPage tabp_driver;
-        private DataGridView dgv_shou;
-        private DataGridView dgv_fa;
-        private DataGridView dgv_gongcheng;
-        private DataGridView dgv_driver;
+        private ListView lv_shou;
+        private ListView lv_fa;
+        private ListView lv_gongcheng;
+        private ListView lv_driver;
 
         public frm_login f_login;
 
@@ -59,10 +60,34 @@ namespace sweighv4
         {
             DataOper.shouset_order = set_order(DataOper.dt_allshujusetlist("shou"));
             DataOper.faset_order = set_order(DataOper.dt_allshujusetlist("fa"));
-            dgv_shou.DataSource = DataOper.dt_sftodaylist("shou");
-            dgv_fa.DataSource = DataOper.dt_sftodaylist("fa");
-            dgv_gongcheng.DataSource = DataOper.dt_gcxx();
-            dgv_driver.DataSource = DataOper.dt_cizu("司机", "r");
+            fill_list(lv_shou, DataOper.dt_sftodaylist("shou"));
+            fill_list(lv_fa, DataOper.dt_sftodaylist("fa"));
+            fill_list(lv_gongcheng, DataOper.dt_gcxx());
+            fill_list(lv_driver, DataOper.dt_cizu("司机", "r"));
+        }
+
+        /// <summary>
+        /// 列表按数据表重新填充：每列一个栏目，每行一项
+        /// </summary>
+        private void fill_list(ListView lv, DataTable dt)
+        {
+            lv.BeginUpdate();
+            lv.Items.Clear();
+            lv.Columns.Clear();
+            foreach (DataColumn dc in dt.Columns)
+            {
+                lv.Columns.Add(dc.ColumnName, 120);
+            }
+            foreach (DataRow dr in dt.Rows)
+            {
+                ListViewItem item = new ListViewItem(dr[0].ToString());
+                for (int i = 1; i < dt.Columns.Count; i++)
+                {
+                    item.SubItems.Add(dr[i].ToString());
+                }
+                lv.Items.Add(item);
+            }
+            lv.EndUpdate();
         }
 
         /// <summary>
@@ -86,14 +111,14 @@ namespace sweighv4
         /// <summary>
         /// 当前列表选中行第一列的值
         /// </summary>
-        private string selected_value(DataGridView dgv)
+        private string selected_value(ListView lv)
         {
-            if (dgv.CurrentRow == null)
+            if (lv.SelectedItems.Count == 0)
             {
                 MessageBox.Show("请先选择一行!", "提示信息");
                 return null;
             }
-            return dgv.CurrentRow.Cells[0].Value.ToString();
+            return lv.SelectedItems[0].Text;
         }
 
         private void mi_dbset_Click(object sender, EventArgs e)
@@ -109,6 +134,7 @@ namespace sweighv4
             frm.VisibleChanged += delegate { if (!frm.Visible) frm.Close(); };
             frm.ShowDialog();
             this.Text = paramaterset.gs_Mainbt;
+            load_list();
         }
 
         private void mi_exit_Click(object sender, EventArgs e)
@@ -127,7 +153,7 @@ namespace sweighv4
         private void mi_modify_Click(object sender, EventArgs e)
         {
             bool lb_shou = tab_list.SelectedTab == tabp_shou;
-            string ls_xh = selected_value(lb_shou ? dgv_shou : dgv_fa);
+            string ls_xh = selected_value(lb_shou ? lv_shou : lv_fa);
             if (ls_xh == null) return;
             frm_dbm_shou frm = new frm_dbm_shou();
             frm.ls_type = lb_shou ? "shou" : "fa";
@@ -146,7 +172,7 @@ namespace sweighv4
 
         private void mi_gcmodify_Click(object sender, EventArgs e)
         {
-            string ls_htid = selected_value(dgv_gongcheng);
+            string ls_htid = selected_value(lv_gongcheng);
             if (ls_htid == null) return;
             frm_gongcheng_add.ls_flag = "modify";
             Parameter.str_htid = ls_htid;
@@ -166,7 +192,7 @@ namespace sweighv4
 
         private void mi_drivermodify_Click(object sender, EventArgs e)
         {
-            string ls_name = selected_value(dgv_driver);
+            string ls_name = selected_value(lv_driver);
             if (ls_name == null) return;
             DataOper.g_tempara = ls_name;
             frm_driver_add frm = new frm_driver_add();
@@ -229,10 +255,10 @@ namespace sweighv4
             this.tabp_fa = new TabPage();
             this.tabp_gongcheng = new TabPage();
             this.tabp_driver = new TabPage();
-            this.dgv_shou = new DataGridView();
-            this.dgv_fa = new DataGridView();
-            this.dgv_gongcheng = new DataGridView();
-            this.dgv_driver = new DataGridView();
+            this.lv_shou = new ListView();
+            this.lv_fa = new ListView();
+            this.lv_gongcheng = new ListView();
+            this.lv_driver = new ListView();
             this.menuStrip1.SuspendLayout();
             this.tab_list.SuspendLayout();
             this.SuspendLayout();
@@ -340,34 +366,35 @@ namespace sweighv4
             // 
             // tabp_shou
             // 
-            this.tabp_shou.Controls.Add(this.dgv_shou);
+            this.tabp_shou.Controls.Add(this.lv_shou);
             this.tabp_shou.Name = "tabp_shou";
             this.tabp_shou.Text = "收货单";
-            this.tabp_fa.Controls.Add(this.dgv_fa);
+            this.tabp_fa.Controls.Add(this.lv_fa);
             this.tabp_fa.Name = "tabp_fa";
             this.tabp_fa.Text = "发货单";
-            this.tabp_gongcheng.Controls.Add(this.dgv_gongcheng);
+            this.tabp_gongcheng.Controls.Add(this.lv_gongcheng);
             this.tabp_gongcheng.Name = "tabp_gongcheng";
             this.tabp_gongcheng.Text = "合同信息";
-            this.tabp_driver.Controls.Add(this.dgv_driver);
+            this.tabp_driver.Controls.Add(this.lv_driver);
             this.tabp_driver.Name = "tabp_driver";
             this.tabp_driver.Text = "司机信息";
             // 
-            // dgv_shou, dgv_fa, dgv_gongcheng, dgv_driver
+            // lv_shou, lv_fa, lv_gongcheng, lv_driver：单击栏目排序
             // 
-            foreach (DataGridView dgv in new DataGridView[] { this.dgv_shou, this.dgv_fa, this.dgv_gongcheng, this.dgv_driver })
+            foreach (ListView lv in new ListView[] { this.lv_shou, this.lv_fa, this.lv_gongcheng, this.lv_driver })
             {
-                dgv.AllowUserToAddRows = false;
-                dgv.AllowUserToDeleteRows = false;
-                dgv.Dock = DockStyle.Fill;
-                dgv.ReadOnly = true;
-                dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                dgv.MultiSelect = false;
+                lv.Dock = DockStyle.Fill;
+                lv.FullRowSelect = true;
+                lv.HideSelection = false;
+                lv.MultiSelect = false;
+                lv.View = View.Details;
+                lv.ListViewItemSorter = new ListViewColumnSorter();
+                lv.ColumnClick += new ColumnClickEventHandler(ListViewHelper.ListView_ColumnClick);
             }
-            this.dgv_shou.Name = "dgv_shou";
-            this.dgv_fa.Name = "dgv_fa";
-            this.dgv_gongcheng.Name = "dgv_gongcheng";
-            this.dgv_driver.Name = "dgv_driver";
+            this.lv_shou.Name = "lv_shou";
+            this.lv_fa.Name = "lv_fa";
+            this.lv_gongcheng.Name = "lv_gongcheng";
+            this.lv_driver.Name = "lv_driver";
             // 
             // frm_main
             // 

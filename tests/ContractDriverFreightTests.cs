@@ -21,12 +21,10 @@ namespace sweighv4.tests
         }
 
         /// <summary>Shows the list's tab and makes row li_row its chosen row.</summary>
-        static DataGridView Choose(frm_main m, string tab, string grid, int li_row)
+        static void Choose(frm_main m, string tab, string list, int li_row)
         {
             Ui.Field<TabControl>(m, "tab_list").SelectedTab = Ui.Field<TabPage>(m, tab);
-            DataGridView dgv = Ui.Field<DataGridView>(m, grid);
-            dgv.CurrentCell = dgv.Rows[li_row].Cells[0];
-            return dgv;
+            Ui.Field<ListView>(m, list).Items[li_row].Selected = true;
         }
 
         static void ChooseRow(DataGridView dgv, int li_row)
@@ -71,8 +69,8 @@ namespace sweighv4.tests
             Assert.Equal("C30混凝土|0.0|1|滨河大桥|桥墩|城建一公司|C30|180|泵送",
                 Db.Scalar("select 货名||'|'||累计方数||'|'||车次||'|'||工程名称||'|'||工程部位||'|'||收货单位||'|'||强度等级||'|'||坍落度||'|'||浇筑方式 from gongcheng where 合同编号='HT-001'"));
 
-            DataGridView dgv = Choose(m, "tabp_gongcheng", "dgv_gongcheng", 0);
-            Assert.Equal("HT-001", dgv.Rows[0].Cells[0].Value.ToString());
+            Choose(m, "tabp_gongcheng", "lv_gongcheng", 0);
+            Assert.Equal("HT-001", Ui.Cell(m, "lv_gongcheng", 0));
             string ls_title = null, ls_htid = null, ls_huoming = null;
             bool lb_locked = false;
             Ui.Run(() => Menu(m, "mi_gcmodify"), f =>
@@ -93,7 +91,7 @@ namespace sweighv4.tests
             Assert.Contains("合同信息修改成功！", msg[0]);
             Assert.Equal("1", Db.Scalar("select count(*) from gongcheng"));
             Assert.Equal("C35混凝土|桥面|滨河大桥", Db.Scalar("select 货名||'|'||工程部位||'|'||工程名称 from gongcheng where 合同编号='HT-001'"));
-            Assert.Equal("C35混凝土", Ui.Field<DataGridView>(m, "dgv_gongcheng").Rows[0].Cells["货名"].Value.ToString());
+            Assert.Equal("C35混凝土", Ui.Cell(m, "lv_gongcheng", 0, "货名"));
             m.Close();
         }
 
@@ -131,8 +129,8 @@ namespace sweighv4.tests
             Assert.Contains("司机信息增加成功！", msg[0]);
             Assert.Equal("ZS", Db.Scalar("select pinyin from cizu where bbzz='r' and cczz='张三'"));
 
-            DataGridView dgv = Choose(m, "tabp_driver", "dgv_driver", 0);
-            Assert.Equal("张三", dgv.Rows[0].Cells[0].Value.ToString());
+            Choose(m, "tabp_driver", "lv_driver", 0);
+            Assert.Equal("张三", Ui.Cell(m, "lv_driver", 0));
             string ls_title = null, ls_shown = null;
             Ui.Run(() => Menu(m, "mi_drivermodify"), f =>
             {
@@ -145,7 +143,7 @@ namespace sweighv4.tests
             Assert.Equal("张三", ls_shown);
             Assert.Contains("司机信息修改成功！", msg[0]);
             Assert.Equal("李四|LS", Db.Scalar("select group_concat(cczz||'|'||pinyin) from cizu where bbzz='r'"));
-            Assert.Equal("李四", Ui.Field<DataGridView>(m, "dgv_driver").Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("李四", Ui.Cell(m, "lv_driver", 0));
             m.Close();
         }
 
@@ -175,7 +173,7 @@ namespace sweighv4.tests
             Db.Exec("insert into cizu(cczz,bbzz,pinyin) values('张三','r','ZS')");
             Db.Exec("insert into cizu(cczz,bbzz,pinyin) values('李四','r','LS')");
             frm_main m = MainWindow();
-            Choose(m, "tabp_driver", "dgv_driver", 0);
+            Choose(m, "tabp_driver", "lv_driver", 0);
             List<string> msg = null;
             Ui.Run(() => Menu(m, "mi_drivermodify"), f =>
             {

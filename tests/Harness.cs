@@ -106,6 +106,16 @@ namespace sweighv4.tests
             finally { m.Close(); }
         }
 
+        /// <summary>Text of item li_row of a main-window list, in the column headed ls_col (the first when null).</summary>
+        public static string Cell(frm_main m, string list, int li_row, string ls_col = null)
+        {
+            ListView lv = Field<ListView>(m, list);
+            int li_col = 0;
+            foreach (ColumnHeader ch in lv.Columns)
+                if (ch.Text == ls_col) li_col = ch.Index;
+            return lv.Items[li_row].SubItems[li_col].Text;
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);

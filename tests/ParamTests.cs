@@ -67,6 +67,7 @@ namespace sweighv4.tests
             Assert.Equal(Application.ExecutablePath, Microsoft.Win32.Registry.GetValue(ls_winlogon, "shell", null));
             Assert.Contains("参数保存成功！", texts[1]);
             Assert.Equal("新建材公司", m.Text);
+            Assert.Equal("车牌号", Ui.Field<ListView>(m, "lv_shou").Columns[1].Text);
             Assert.Equal("03", DataOper.gs_taihao);
             Assert.Equal("3", Ini("TaiHao"));
             Assert.Equal("新建材公司|123456", Db.Scalar("select 主标题||'|'||密码 from useinfo"));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,13 +56,12 @@ namespace sweighv4.tests
             return shown;
         }
 
-        static void Select(frm_main m, string tab, string grid, string xh)
+        static void Select(frm_main m, string tab, string list, string xh)
         {
             Ui.Field<TabControl>(m, "tab_list").SelectedTab = Ui.Field<TabPage>(m, tab);
             Application.DoEvents();
-            DataGridView dgv = Ui.Field<DataGridView>(m, grid);
-            foreach (DataGridViewRow r in dgv.Rows)
-                if (r.Cells[0].Value.ToString() == xh) dgv.CurrentCell = r.Cells[0];
+            foreach (ListViewItem item in Ui.Field<ListView>(m, list).Items)
+                item.Selected = item.Text == xh;
         }
 
         static string Row(string sql)
@@ -120,7 +120,7 @@ namespace sweighv4.tests
                 Assert.Equal("010000000002|0|", ls_next);
                 Assert.Equal("苏A12345|黄沙|18000|12|900|01|管理员|1", Row("select 车号,货名,净重,方数,金额,台号,毛重司磅员,cs from shou where 序号='010000000001'"));
                 Assert.Equal(32, Db.Scalar("select 密文 from shou").Length);
-                Assert.Equal("010000000001", Ui.Field<DataGridView>(m, "dgv_shou").Rows[0].Cells[0].Value);
+                Assert.Equal("010000000001", Ui.Cell(m, "lv_shou", 0));
             });
         }
 
@@ -133,7 +133,7 @@ namespace sweighv4.tests
             Shou("010000000002", 25000, 10000);
             Ui.LoggedIn(m =>
             {
-                Select(m, "tabp_shou", "dgv_shou", "010000000001");
+                Select(m, "tabp_shou", "lv_shou", "010000000001");
                 string ls_loaded = null;
                 List<string> saved = null;
                 Ticket(m, "mi_modify", f =>
@@ -147,8 +147,30 @@ namespace sweighv4.tests
                 Assert.Equal("31500|19500|13|975|2026-12-01|01", Row("select 毛重,净重,方数,金额,日期,台号 from shou where 序号='010000000001'"));
                 Assert.Equal("25000", Db.Scalar("select 毛重 from shou where 序号='010000000002'"));
                 Assert.Contains("收货单010000000001 修改:毛重由30000改为31500 净重由18000改为19500 方数由12改为13 结算净重由18000改为19500 金额由900改为975", Log());
-                Assert.Equal("31500", Ui.Field<DataGridView>(m, "dgv_shou").Rows[1].Cells["毛重"].Value.ToString());
+                Assert.Equal("31500", Ui.Cell(m, "lv_shou", 1, "毛重"));
             });
+        }
+
+        [Fact]
+        public void A_click_on_a_list_header_sorts_by_that_column_and_a_second_click_reverses_the_order()
+        {
+            Db.Fresh();
+            Shou("010000000001", 30000, 12000);
+            Shou("010000000002", 25000, 10000);
+            Shou("010000000003", 28000, 11000);
+            Db.Exec("update shou set 车号=case 序号 when '010000000001' then 'B2' when '010000000002' then 'A9' else 'C1' end");
+            List<string> order = new List<string>();
+            Ui.LoggedIn(m =>
+            {
+                ListView lv = Ui.Field<ListView>(m, "lv_shou");
+                int li_col = lv.Columns.Cast<ColumnHeader>().First(c => c.Text == "车号").Index;
+                for (int k = 0; k < 2; k++)
+                {
+                    typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv, new object[] { new ColumnClickEventArgs(li_col) });
+                    order.Add(string.Join(",", lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[li_col].Text)));
+                }
+            });
+            Assert.Equal(new[] { "A9,B2,C1", "C1,B2,A9" }, order);
         }
 
         [Fact]
@@ -195,7 +217,7 @@ namespace sweighv4.tests
             Fa("010000000003", 10, 3, 30);
             Ui.LoggedIn(m =>
             {
-                Select(m, "tabp_fa", "dgv_fa", "010000000002");
+                Select(m, "tabp_fa", "lv_fa", "010000000002");
                 List<string> saved = null;
                 Ticket(m, "mi_modify", f =>
                 {
@@ -245,7 +267,7 @@ namespace sweighv4.tests
             List<string> shown = new List<string>();
             Ui.LoggedIn(m =>
             {
-                Select(m, "tabp_fa", "dgv_fa", "010000000001");
+                Select(m, "tabp_fa", "lv_fa", "010000000001");
                 Ticket(m, "mi_modify", f =>
                 {
                     Type(f, "tb_fprice", "320");
