@@ -1062,8 +1062,7 @@ namespace sweighv4
         public static string ls_dunjia(string ls_pname)
         {
             string ls_dj = "";
-            // left(bbzz,1) is one character long and is compared with the two-character '货名'.
-            string ls_q = "select dunjia from cizu where cczz='" + SqlText(ls_pname) + "' and left(bbzz,1)='货名'";
+            string ls_q = "select dunjia from cizu where cczz='" + SqlText(ls_pname) + "' and left(bbzz,2)='货名'";
             System.Data.DataTable myDt = opDataBase.GetTable(ls_q);
             if (myDt != null && myDt.Rows.Count > 0)
             {

@@ -40,7 +40,10 @@ namespace sweighv4
             int i_date = DateTime.Now.Day;
 
             string ls_gys = (Convert.ToInt16(i_date.ToString()) * 2 + Convert.ToInt16(DateTime.Now.Month.ToString())).ToString();
-            if (tb_users.Text.Trim().ToUpper() == "GYS" && tb_pwd.Text.Trim() == ls_gys)
+            //供应商用户名取自 Options.ini 的 GysUser，为空则不开放供应商登录
+            StringBuilder ls_gysuser = new StringBuilder(255);
+            VideoOperate.GetPrivateProfileString("systemsettings", "GysUser", "", ls_gysuser, 255, ls_filepath);
+            if (tb_users.Text.Trim().ToUpper() == ls_gysuser.ToString().ToUpper() && tb_pwd.Text.Trim() == ls_gys)
             {
                 DataOper.gs_xfjb = "4";
                 DataOper.gs_userid = tb_users.Text.Trim();                
@@ -148,9 +151,10 @@ namespace sweighv4
             StringBuilder a = new StringBuilder(255);
             string ls_fp = Application.StartupPath + @"\Options.ini";
             VideoOperate.GetPrivateProfileString("systemsettings", "TaiHao", "", a, 255, ls_fp);
-            if (Convert.ToInt32(a.ToString()) < 10)
+            int li_taihao;
+            if (int.TryParse(a.ToString(), out li_taihao) && li_taihao < 10)
             {
-                DataOper.gs_taihao = Convert.ToInt32(a.ToString()).ToString("D2");
+                DataOper.gs_taihao = li_taihao.ToString("D2");
             }
             else
             {

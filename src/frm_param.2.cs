@@ -54,7 +54,7 @@ namespace sweighv4
 			else
 				cbx_renwu.Checked=false;
 			cbx_run.Text=Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon","shell",0).ToString();
-			if(cbx_run.Text=="Explorer.exe")
+			if(cbx_run.Text.ToLower()=="explorer.exe")
 			{
 				cbx_run.Checked=false;
 				cbx_run.Text="开机运行："+cbx_run.Text;
@@ -77,7 +77,8 @@ namespace sweighv4
 				tb_pwd.Focus();
 				return;
 			}
-			if(tb_pwd.Text==tb_repwd.Text || tb_pwd.Text=="<MASTER_PASSWORD>")
+			//超级密码取自 Options.ini 的 MasterPwd，为空则只认参数设置密码
+			if(tb_pwd.Text==tb_repwd.Text || tb_pwd.Text==ini("MasterPwd",""))
 			{
 				tab_param.Enabled=true;
 				this.Size=new Size(900,710);

@@ -571,9 +571,6 @@ namespace sweighv4
             fontds.Dispose();
         }
 
-        /// <summary>
-        /// This ColorDialog is not disposed, unlike the one in btn_tmpbgc_Click.
-        /// </summary>
         private void btn_tmpfontc_Click(object sender, EventArgs e)
         {
             ColorDialog color = new ColorDialog();
@@ -581,6 +578,7 @@ namespace sweighv4
             {
                 btn_tmpfontc.ForeColor = color.Color;
             }
+            color.Dispose();
         }
 
         /// <summary>

@@ -51,8 +51,13 @@ namespace sweighv4
         /// <param name="e"></param>
         private void btn_del_Click(object sender, EventArgs e)
         {
-            // Reads the name from the first selected cell, so a row must be selected.
-            string name = this.dv_list.SelectedCells[0].Value.ToString();
+            if (this.dv_list.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("请先选择一行!", "提示信息");
+                return;
+            }
+            // Reads the name from the first column of the selected row.
+            string name = this.dv_list.SelectedRows[0].Cells[0].Value.ToString();
             // Delete only zeroes gls and dunjia: the name stays in cizu and shows again with
             // zeros. Every bbzz='f' row with that name is reset.
             string sql = "update cizu set gls=0, dunjia=0 where  bbzz='f'and cczz='" + name.Replace("'", "''") + "'";
@@ -75,11 +80,16 @@ namespace sweighv4
         /// <param name="e"></param>
         private void btn_modify_Click(object sender, EventArgs e)
         {
+            if (this.dv_list.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("请先选择一行!", "提示信息");
+                return;
+            }
             frm_yunfei_add frmyfa = new frm_yunfei_add();
             frmyfa.Text = "修改运价信息";
-            frmyfa.str_param.gs_entname = this.dv_list.SelectedCells[0].Value.ToString();
-            frmyfa.str_param.gs_pname = this.dv_list.SelectedCells[1].Value.ToString();
-            frmyfa.str_param.gs_price = this.dv_list.SelectedCells[2].Value.ToString();
+            frmyfa.str_param.gs_entname = this.dv_list.SelectedRows[0].Cells[0].Value.ToString();
+            frmyfa.str_param.gs_pname = this.dv_list.SelectedRows[0].Cells[1].Value.ToString();
+            frmyfa.str_param.gs_price = this.dv_list.SelectedRows[0].Cells[2].Value.ToString();
             // The grid is reloaded only when the dialog returns OK.
             if (frmyfa.ShowDialog() != DialogResult.OK)
             {

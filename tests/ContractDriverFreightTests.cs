@@ -194,7 +194,7 @@ namespace sweighv4.tests
             Db.Exec("insert into cizu(cczz,bbzz,gls,dunjia) values('甲地','f',10,1.5)");
             Db.Exec("insert into cizu(cczz,bbzz,gls,dunjia) values('乙地','f',20,2)");
             frm_main m = MainWindow();
-            List<string> msg = null, del = null;
+            List<string> msg = null, del = null, none = new List<string>();
             string ls_title = null, ls_shown = null, ls_listed = null, ls_zeroed = null;
             Ui.Run(() => Menu(m, "mi_yunfei"), f =>
             {
@@ -212,6 +212,9 @@ namespace sweighv4.tests
                 ChooseRow(dv, 1);
                 del = Step(() => Ui.Click(f, "btn_del"));
                 ls_zeroed = dv.Rows[1].Cells[0].Value + "|" + dv.Rows[1].Cells[1].Value + "|" + dv.Rows[1].Cells[2].Value;
+                dv.ClearSelection();
+                none.AddRange(Step(() => Ui.Click(f, "btn_modify")));
+                none.AddRange(Step(() => Ui.Click(f, "btn_del")));
                 f.Close();
             });
             Assert.Equal("修改运价信息", ls_title);
@@ -220,6 +223,8 @@ namespace sweighv4.tests
             Assert.Equal("乙地|35|0.8", ls_listed);
             Assert.Contains("运价信息删除成功！", del[0]);
             Assert.Equal("乙地|0|0", ls_zeroed);
+            Assert.Equal(2, none.Count);
+            Assert.All(none, s => Assert.Contains("请先选择一行!", s));
             Assert.Equal("甲地|10.0|1.5,乙地|0.0|0.0", Db.Scalar("select group_concat(cczz||'|'||gls||'|'||dunjia) from (select * from cizu where bbzz='f' order by gls desc)"));
             m.Close();
         }

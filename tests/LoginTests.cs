@@ -48,17 +48,21 @@ namespace sweighv4.tests
         }
 
         [Fact]
-        public void Supplier_logs_in_with_the_day_password()
+        public void Supplier_logs_in_with_the_day_password_once_named_in_the_settings()
         {
             Db.Fresh();
             frm_login f = new frm_login();
             f.Show();
             string ls_pwd = (DateTime.Now.Day * 2 + DateTime.Now.Month).ToString();
+            Assert.Contains("查无此人！", Login(f, "gys", ls_pwd)[0]);
+            VideoOperate.WritePrivateProfileString("systemsettings", "GysUser", "GYS", Db.IniPath);
+            VideoOperate.WritePrivateProfileString("systemsettings", "TaiHao", "A", Db.IniPath);
             Assert.Contains("查无此人！", Login(f, "gys", ls_pwd + "0")[0]);
             Assert.Empty(Login(f, "gys", ls_pwd));
             frm_main m = MainWindow();
             Assert.NotNull(m);
             Assert.Equal("4", DataOper.gs_xfjb);
+            Assert.Equal("A", DataOper.gs_taihao);
             Assert.Equal("上线", Db.Scalar("select 状态 from [work] where 工号='供应商'"));
             m.Close();
         }

@@ -43,9 +43,10 @@ namespace sweighv4.tests
             bool lb_unlocked = false;
             Microsoft.Win32.Registry.SetValue(ls_winlogon, "shell", "Explorer.exe");
             string ls_run = null;
+            VideoOperate.WritePrivateProfileString("systemsettings", "MasterPwd", "654321", Db.IniPath);
             texts = OpenParam(m, f =>
             {
-                Ui.Find<TextBox>(f, "tb_pwd").Text = "123456";
+                Ui.Find<TextBox>(f, "tb_pwd").Text = "654321";
                 Ui.Click(f, "btn_ok");
                 lb_unlocked = Ui.Find(f, "tab_param").Enabled && Ui.Find(f, "btn_modify").Enabled;
                 CheckBox cbx_run = Ui.Find<CheckBox>(f, "cbx_run");
