@@ -7,7 +7,7 @@ namespace sweighv4
 {
     public partial class frm_param : Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeParamTab()
         {
             this.chb_syanshou.TabIndex = 28;
             this.chb_syanshou.Text = "保留";

@@ -4,7 +4,7 @@ namespace sweighv4 {
         /// Designer layout only; chb_s1 and chb_sxh start checked and disabled, so users cannot
         /// untick them.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeShouFields() {
             this.panel2.Controls.Add(this.label21);
             this.panel2.Controls.Add(this.label14);
             this.panel2.Controls.Add(this.label22);

@@ -9,7 +9,7 @@ namespace sweighv4
         /// <summary>
         /// Lays out note fields; chb_fxh stays checked and cannot be unticked.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeFaFields()
         {
             chb_fgongcheng.Location = new Point(418, 70);
             chb_fgongcheng.Name = "chb_fgongcheng";

@@ -14,7 +14,7 @@ namespace sweighv4
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeManageTab()
         {
             this.groupBox5.Controls.Add(this.btn_fontc);
             this.groupBox5.Location = new System.Drawing.Point(331, 11);

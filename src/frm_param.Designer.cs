@@ -1018,14 +1018,14 @@ namespace sweighv4 {
             chb_f49.AutoSize = true;
             chb_f49.Font = new System.Drawing.Font("宋体", 9F);
             chb_f49.Location = new System.Drawing.Point(719, 154);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeFaExtraFields();
+            InitializeFaFields();
+            InitializeShouFields();
+            InitializeParamTab();
+            InitializeManageTab();
         }
 
-        private void InitializeComponentPart2() {
+        private void InitializeFaExtraFields() {
             chb_f49.Name = "chb_f49";
             chb_f49.Size = new System.Drawing.Size(48, 16);
             chb_f49.TabIndex = 775;
