@@ -38,7 +38,7 @@ namespace sweighv4
             base.SuspendLayout();
             base.AutoScaleDimensions = new SizeF(8f, 16f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(0x201, 0x8d);
+            this.ClientSize = new Size(513, 141);
             this.Font = new Font("宋体", 12f);
             base.MaximizeBox = false;
             base.Name = "frm_fa_prnt";
