@@ -408,8 +408,7 @@ namespace sweighv4
             // exceeds ls_ljfs are changed. For example, with ls_ljfs=20 and ls_fs=8, a row at 36
             // becomes 28.
             string ls_sql = "update fa set 累计方数=ROUND(累计方数 - " + ls_fs + ",2),车次=车次-1 where 收货单位='" + SqlText(ls_shouhuo) + "' and 工程名称='" + SqlText(ls_gongcheng) + "' and 工程部位='" + SqlText(ls_buwei) + "' and cs='1' and 累计方数>" + ls_ljfs + " ";
-            bool sql_r = opDataBase.getcom(ls_sql);
-            if (sql_r == true)
+            if (opDataBase.getcom(ls_sql))
                 return true;
             else
                 return false;
@@ -417,7 +416,7 @@ namespace sweighv4
         #endregion
 
         #region 判断料容重
-        public static string dt_prodrongzhong(string ls_pname)
+        public static string ls_prodrongzhong(string ls_pname)
         {
             string ls_rz = "";
             string ls_q = "select b1 from cizu where bbzz='货名' and cczz='" + SqlText(ls_pname) + "' ";
@@ -843,28 +842,25 @@ namespace sweighv4
         public static string field_list()
         {
             string ls_tmp = "";
-            string name1 = "";
-            string name2 = "";
+            string ls_oldfield = "";
+            string ls_biaohao = "";
             string ls_sql = "select oldfield,[标号] from shujuset ";
             System.Data.DataTable myDt = opDataBase.GetTable(ls_sql);
             if (myDt != null && myDt.Rows.Count > 0)
             {
                 for (int i = 0; i < myDt.Rows.Count; i++)
                 {
-                    name1 = myDt.Rows[i][0].ToString();
-                    name2 = myDt.Rows[i][1].ToString();
+                    ls_oldfield = myDt.Rows[i][0].ToString();
+                    ls_biaohao = myDt.Rows[i][1].ToString();
                     // Rows whose caption equals the field name are selected by name alone. Rows
                     // with an empty caption are left out.
-                    if (name2 == name1)
+                    if (ls_biaohao == ls_oldfield)
                     {
-                        ls_tmp = ls_tmp + name2 + ",";
+                        ls_tmp = ls_tmp + ls_biaohao + ",";
                     }
-                    else if (name2.Length > 0)
+                    else if (ls_biaohao.Length > 0)
                     {
-                        ls_tmp = ls_tmp + name1 + " as " + name2 + ",";
-                    }
-                    else {
-                        ls_tmp = ls_tmp + "";
+                        ls_tmp = ls_tmp + ls_oldfield + " as " + ls_biaohao + ",";
                     }
                 }
             }
@@ -966,7 +962,7 @@ namespace sweighv4
             return myDt;
         }
         //查询单条记录
-        public static Boolean dt_gccount(string ls_name)
+        public static Boolean bl_gccount(string ls_name)
         {
             string ls_sql = "select * from gongcheng where 合同编号='" + SqlText(ls_name) + "'";
             System.Data.DataTable myDt = opDataBase.GetTable(ls_sql);
@@ -1015,7 +1011,7 @@ namespace sweighv4
         public static void tmpjl(string ls_zz, string ls_sj)
         {
             string ls_q;
-            long ls_xh = 0;
+            long li_xh = 0;
             try
             {
                 ls_q = "select max(序号) from tempjilu ";
@@ -1024,7 +1020,7 @@ namespace sweighv4
                 // also fall back to 0.
                 if (myDt.Rows[0][0].ToString() != "")
                 {
-                    ls_xh = Convert.ToInt64(myDt.Rows[0][0]);
+                    li_xh = Convert.ToInt64(myDt.Rows[0][0]);
                 }
 
             }
@@ -1036,10 +1032,10 @@ namespace sweighv4
             {
                 // max+1 is read and then inserted in a separate step. Two stations saving at the
                 // same moment can get the same serial.
-                ls_xh = ls_xh + 1;
+                li_xh = li_xh + 1;
                 ls_q = "insert into tempjilu (序号,重量,日期,上衡时间,操作员,台号) values(@xh,@zl,@rq,@sj,@czy,@th)";
                 OleDbParameter[] myParameterList = new OleDbParameter[]{
-                    new OleDbParameter("@xh",ls_xh.ToString()),
+                    new OleDbParameter("@xh",li_xh.ToString()),
                     new OleDbParameter("@zl",ls_zz),
                     new OleDbParameter("@rq",DateTime.Now.ToShortDateString()),
                     new OleDbParameter("@sj",ls_sj),
@@ -1108,7 +1104,7 @@ namespace sweighv4
             string ls_result ="按重量";
             if (cargoname.Length == 0) return ls_result;
             ls_rs = "select cczz as 货名,b1 as 容重,b2 as 结算方式 from cizu where bbzz='货名' and cczz='"+SqlText(cargoname)+"'";
-            System.Data.DataTable myDt = opDataBase.GetTable(ls_rs);;
+            System.Data.DataTable myDt = opDataBase.GetTable(ls_rs);
             if (myDt != null && myDt.Rows.Count > 0)
             {
                 if (myDt.Rows[0]["结算方式"].ToString().Length > 0)

@@ -11,10 +11,10 @@ namespace sweighv4
         /// </summary>
         public static Color cl(int i_color)
         {
-            int b = i_color & 0xff;  
+            int r = i_color & 0xff;  
             int g =   (i_color >> 8)&0xff ;     
-            int r = (i_color >> 16)&0xff ;     
-            Color c = Color.FromArgb(b, g, r);
+            int b = (i_color >> 16)&0xff ;     
+            Color c = Color.FromArgb(r, g, b);
 
             return c;
         }

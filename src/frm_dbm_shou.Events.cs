@@ -249,7 +249,6 @@ namespace sweighv4
                 {
                     cc = this.groupPanel1.Controls;
                 }
-                Control c1 = new Control();
                 foreach (Control item in cc)
                 {
                     if (item.Focused == true)
@@ -420,7 +419,7 @@ namespace sweighv4
         /// </summary>
         private Boolean checkbt()
         {
-            String lb_message = "";
+            String ls_message = "";
             if (lb_sfflag == false)
             {
                 Control.ControlCollection cc = gb_cz.Controls;
@@ -442,8 +441,8 @@ namespace sweighv4
                                 if (item.Tag.ToString() == (i+1).ToString() && item.Text.Length <= 0)
                                 {
                                     // The message uses the column label from the settings row.
-                                    lb_message = dt_set.Rows[0][i].ToString();
-                                    MessageBox.Show(lb_message + "不能为空","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                                    ls_message = dt_set.Rows[0][i].ToString();
+                                    MessageBox.Show(ls_message + "不能为空","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
                                     return false;
                                 }
                             }  
@@ -454,8 +453,8 @@ namespace sweighv4
                             {
                                 if (item.Tag.ToString() == (i + 1).ToString() && item.Text.Length <= 0)
                                 {
-                                    lb_message = dt_set.Rows[0][i].ToString();
-                                    MessageBox.Show(lb_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    ls_message = dt_set.Rows[0][i].ToString();
+                                    MessageBox.Show(ls_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return false;
                                 }
                             }
@@ -482,8 +481,8 @@ namespace sweighv4
                             {
                                 if (item.Tag.ToString() == (i + 1).ToString() && item.Text.Length <= 0)
                                 {
-                                    lb_message = dt_set.Rows[0][i].ToString();
-                                    MessageBox.Show(lb_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    ls_message = dt_set.Rows[0][i].ToString();
+                                    MessageBox.Show(ls_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return false;
                                 }
                             }
@@ -494,8 +493,8 @@ namespace sweighv4
                             {
                                 if (item.Tag.ToString() == (i + 1).ToString() && item.Text.Length <= 0)
                                 {
-                                    lb_message = dt_set.Rows[0][i].ToString();
-                                    MessageBox.Show(lb_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    ls_message = dt_set.Rows[0][i].ToString();
+                                    MessageBox.Show(ls_message + "不能为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return false;
                                 }
                             }

@@ -63,16 +63,16 @@ namespace sweighv4
 
             // The flag set is looked up by table name. "shou" is receiving and, further down, "fa"
             // is dispatch.
-            DataTable dt1 = DataOper.dt_allshujusetlist("shou");
+            DataTable dtShou = DataOper.dt_allshujusetlist("shou");
             // The project box on the receiving side is cleared before the flags are read, so flag
             // position 31 cannot keep its value.
             cbx_sgongcheng.Text = "";
             // Each character of the stored "clear" string is one field's flag, where '0' means
             // reset that field on a new record. The receiving string needs at least 54 characters
-            // or this throws IndexOutOfRangeException, and dt1 must hold at least one row.
+            // or this throws IndexOutOfRangeException, and dtShou must hold at least one row.
             // Position 0 is never read here.
-            string ssss = dt1.Rows[0]["clear"].ToString();  //收货清零
-            char[] clear = ssss.ToCharArray();
+            string ls_clear = dtShou.Rows[0]["clear"].ToString();  //收货清零
+            char[] clear = ls_clear.ToCharArray();
             if (clear[1] == '0')
             {
                 cbx_sch.Text = "";
@@ -293,12 +293,12 @@ namespace sweighv4
 
 
 
-            DataTable dt2 = DataOper.dt_allshujusetlist("fa");
+            DataTable dtFa = DataOper.dt_allshujusetlist("fa");
             // The dispatch flag string is read up to position 63, so it needs at least 64
             // characters. Its positions do not line up with the receiving string's, so the same
             // field can sit at different indexes in the two strings.
-            string ssss2 = dt2.Rows[0]["clear"].ToString();  //发货清零
-            char[] clear2 = ssss2.ToCharArray();
+            string ls_clear2 = dtFa.Rows[0]["clear"].ToString();  //发货清零
+            char[] clear2 = ls_clear2.ToCharArray();
             if (clear2[0] == '0')
             {
             }
@@ -614,27 +614,27 @@ namespace sweighv4
             // iid is shared by both blocks and is overwritten before each use, so the dispatch
             // number does not depend on the receiving one.
             long iid = 0;
-            string a = DataOper.gs_taihao;
+            string ls_taihao = DataOper.gs_taihao;
             string sql = "";
             try  //序号当前最大值
             {
                 // Only numbers that start with the station followed by "00" are counted. The max
                 // is taken per station, and numbers of other shapes are left out.
-                sql = "select max(序号) from shou" + " where (序号 like '" + sql_text(a) + "00%')";
-                DataTable aa = opDataBase.GetTable(sql);
-                if (aa != null && aa.Rows.Count > 0)
+                sql = "select max(序号) from shou" + " where (序号 like '" + sql_text(ls_taihao) + "00%')";
+                DataTable dt_max = opDataBase.GetTable(sql);
+                if (dt_max != null && dt_max.Rows.Count > 0)
                 {
 
                     // MAX over no matching rows still returns one row holding DBNull. That becomes
                     // "" and Convert.ToInt64 throws, so the catch supplies the first number. The
                     // else branch runs only when no row comes back at all.
-                    iid = Convert.ToInt64(aa.Rows[0][0].ToString());
+                    iid = Convert.ToInt64(dt_max.Rows[0][0].ToString());
                     iid++;
                     // Parsing to long drops a leading zero, so a single-digit station gets it back
                     // here. For example, station "05" with max "050000000012" parses to
                     // 50000000012, and after ++ the text is "050000000013". A station that is not
                     // numeric makes Convert.ToInt32 throw, which lands in the catch.
-                    if (Convert.ToInt32(a) < 10)
+                    if (Convert.ToInt32(ls_taihao) < 10)
                     {
                         tb_sid.Text = "0" + iid.ToString();
 
@@ -650,7 +650,7 @@ namespace sweighv4
                 {
                     // This is the first number for a station. For example, station "03" gives
                     // "030000000001", which is the station plus ten digits ending in 1.
-                    tb_sid.Text = a + "0000000001";
+                    tb_sid.Text = ls_taihao + "0000000001";
 
                 }
             }
@@ -664,13 +664,13 @@ namespace sweighv4
             {
                 // This works the same way as the receiving sequence, but against the dispatch
                 // table, so the two counters run independently.
-                sql = "select max(序号) from fa" + " where (序号 like '" + sql_text(a) + "00%')";
-                DataTable aa = opDataBase.GetTable(sql);
-                if (aa != null && aa.Rows.Count > 0)
+                sql = "select max(序号) from fa" + " where (序号 like '" + sql_text(ls_taihao) + "00%')";
+                DataTable dt_max = opDataBase.GetTable(sql);
+                if (dt_max != null && dt_max.Rows.Count > 0)
                 {
-                    iid = Convert.ToInt64(aa.Rows[0][0].ToString());
+                    iid = Convert.ToInt64(dt_max.Rows[0][0].ToString());
                     iid++;
-                    if (Convert.ToInt32(a) < 10)
+                    if (Convert.ToInt32(ls_taihao) < 10)
                     {
                         tb_fid.Text = "0" + iid.ToString();
 
@@ -683,7 +683,7 @@ namespace sweighv4
                 }
                 else
                 {
-                    tb_fid.Text = a + "0000000001";
+                    tb_fid.Text = ls_taihao + "0000000001";
 
                 }
             }

@@ -206,7 +206,7 @@ namespace sweighv4
             }
             double ld_jz = Math.Round(ld_mz - ld_pz - ld_kz, 2);
             tb_sjz.Text = ld_jz.ToString();
-            String ls_rz = DataOper.dt_prodrongzhong(cbx_sprod.Text);
+            String ls_rz = DataOper.ls_prodrongzhong(cbx_sprod.Text);
             if (ls_rz.Length > 0)
             {
                 tb_srongzhong.Text = ls_rz;

@@ -264,7 +264,6 @@ namespace sweighv4
         /// </summary>
         private System.Windows.Forms.Timer timer1;
 
-        private DataSet ds; 
         private DataTable dt;
         /// <summary>
         /// This is false on every new instance, because field initializers run before the
@@ -273,7 +272,6 @@ namespace sweighv4
         private bool lb_sfflag = false;
 
         private String[] ls_db;
-        private String ls_xh;
 
         protected override void Dispose(bool disposing)
         {

@@ -41,30 +41,30 @@ namespace sweighv4
         {
             // Reads the DataBase section of Options.ini. The third argument is used only when a
             // key is absent. Values longer than the 255-character buffers are cut short.
-            StringBuilder lpAppName = new StringBuilder(255);
-            StringBuilder StrBuffer = new StringBuilder(255);
+            StringBuilder ServerBuffer = new StringBuilder(255);
+            StringBuilder DbNameBuffer = new StringBuilder(255);
             StringBuilder UserBuffer = new StringBuilder(255);
             StringBuilder PwdBuffer = new StringBuilder(255);
             StringBuilder DnsBuffer = new StringBuilder(255);
             // Load and save both build this path from Application.StartupPath, so they must stay
             // in step to touch the same file.
             string strPath = Application.StartupPath + "\\Options.ini";
-            VideoOperate.GetPrivateProfileString("DataBase", "SQLServerName", "(local)", lpAppName, 255, strPath);
-            VideoOperate.GetPrivateProfileString("DataBase", "DbName", "seldelixjk_lt", StrBuffer, 255, strPath);
+            VideoOperate.GetPrivateProfileString("DataBase", "SQLServerName", "(local)", ServerBuffer, 255, strPath);
+            VideoOperate.GetPrivateProfileString("DataBase", "DbName", "seldelixjk_lt", DbNameBuffer, 255, strPath);
             VideoOperate.GetPrivateProfileString("DataBase", "Userid", "sa", UserBuffer, 255, strPath);
             VideoOperate.GetPrivateProfileString("DataBase", "PassWord", "", PwdBuffer, 255, strPath);
             VideoOperate.GetPrivateProfileString("DataBase", "DSNname", "", DnsBuffer, 255, strPath);
             // A key that exists but is blank yields an empty string, not the default. Only the
             // server name falls back to "(local)" here; the other fields stay blank.
-            if (lpAppName.ToString() == "")
+            if (ServerBuffer.ToString() == "")
             {
                 this.tb_servername.Text = "(local)";
             }
             else
             {
-               this.tb_servername.Text = lpAppName.ToString();
+               this.tb_servername.Text = ServerBuffer.ToString();
             }
-            this.tb_dbname.Text = StrBuffer.ToString();
+            this.tb_dbname.Text = DbNameBuffer.ToString();
             this.tb_dnsname.Text = DnsBuffer.ToString();
             this.tb_user.Text = UserBuffer.ToString();
             this.tb_pwd.Text = PwdBuffer.ToString();
@@ -81,11 +81,6 @@ namespace sweighv4
         /// </summary>
         private void btn_ok_Click(object sender, EventArgs e)
         {
-            StringBuilder lpAppName = new StringBuilder(255);
-            StringBuilder StrBuffer = new StringBuilder(255);
-            StringBuilder UserBuffer = new StringBuilder(255);
-            StringBuilder PwdBuffer = new StringBuilder(255);
-            StringBuilder DnsBuffer = new StringBuilder(255);
             string strPath = Application.StartupPath + "\\Options.ini";
             // Values are written trimmed and unchecked. Clearing a box stores an empty key, so the
             // next load shows "(local)" for the server but leaves the database name and user empty

@@ -49,11 +49,10 @@ namespace sweighv4
             {
                 // The row is matched by the name captured on load, not the edited text, so the
                 // WHERE clause still finds it after the user changes the box.
-                string g_tempara = this.ls_oldname;
                 string sql = "update cizu set cczz=@name,pinyin=@py where bbzz='r' and cczz=@oldname";
                 // OleDb binds parameters by position, so the array order must follow the
                 // placeholder order in the SQL.
-                OleDbParameter[] parms = new OleDbParameter[] { new OleDbParameter("@name", this.tb_name.Text.Trim()), new OleDbParameter("@py", PinYin.GetFirstPinYin(this.tb_name.Text.Trim())), new OleDbParameter("@oldname", g_tempara) };
+                OleDbParameter[] parms = new OleDbParameter[] { new OleDbParameter("@name", this.tb_name.Text.Trim()), new OleDbParameter("@py", PinYin.GetFirstPinYin(this.tb_name.Text.Trim())), new OleDbParameter("@oldname", this.ls_oldname) };
                 if (opDataBase.ExecuteSql(sql, parms))
                 {
                     MessageBox.Show("司机信息修改成功！", "提示信息");
@@ -126,10 +125,10 @@ namespace sweighv4
             base.SuspendLayout();
             this.btn_close.AccessibleRole = AccessibleRole.PushButton;
             this.btn_close.ColorScheme.DockSiteBackColorGradientAngle = 0;
-            this.btn_close.Location = new Point(0x177, 0x69);
+            this.btn_close.Location = new Point(375, 105);
             this.btn_close.Margin = new Padding(4);
             this.btn_close.Name = "btn_close";
-            this.btn_close.Size = new Size(100, 0x1f);
+            this.btn_close.Size = new Size(100, 31);
             this.btn_close.TabIndex = 3;
             this.btn_close.Text = "退出";
             this.btn_close.Click += new EventHandler(this.btn_close_Click);
@@ -143,7 +142,7 @@ namespace sweighv4
             this.panelEx1.Location = new Point(-9, -5);
             this.panelEx1.Margin = new Padding(4);
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new Size(640, 0xaf);
+            this.panelEx1.Size = new Size(640, 175);
             this.panelEx1.Style.Alignment = StringAlignment.Center;
             this.panelEx1.Style.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
             this.panelEx1.Style.BackColor2.ColorSchemePart = eColorSchemePart.PanelBackground2;
@@ -154,38 +153,38 @@ namespace sweighv4
             this.panelEx1.TabIndex = 2;
             this.btn_ok.AccessibleRole = AccessibleRole.PushButton;
             this.btn_ok.ColorScheme.DockSiteBackColorGradientAngle = 0;
-            this.btn_ok.Location = new Point(0xd7, 0x69);
+            this.btn_ok.Location = new Point(215, 105);
             this.btn_ok.Margin = new Padding(4);
             this.btn_ok.Name = "btn_ok";
-            this.btn_ok.Size = new Size(100, 0x1f);
+            this.btn_ok.Size = new Size(100, 31);
             this.btn_ok.TabIndex = 3;
             this.btn_ok.Text = "确定";
             this.btn_ok.Click += new EventHandler(this.btn_ok_Click);
             this.groupBox1.Controls.Add(this.tb_name);
             this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Location = new Point(0x15, 0x10);
+            this.groupBox1.Location = new Point(21, 16);
             this.groupBox1.Margin = new Padding(4);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Padding = new Padding(4);
-            this.groupBox1.Size = new Size(480, 0x48);
+            this.groupBox1.Size = new Size(480, 72);
             this.groupBox1.TabIndex = 2;
             this.groupBox1.TabStop = false;
             this.tb_name.Border.Class = "TextBoxBorder";
-            this.tb_name.Location = new Point(0x5c, 0x1b);
+            this.tb_name.Location = new Point(92, 27);
             this.tb_name.Margin = new Padding(4);
             this.tb_name.Name = "tb_name";
-            this.tb_name.Size = new Size(0x171, 0x25);
+            this.tb_name.Size = new Size(369, 37);
             this.tb_name.TabIndex = 1;
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x18, 0x21);
+            this.label1.Location = new Point(24, 33);
             this.label1.Margin = new Padding(4, 0, 4, 0);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x38, 0x10);
+            this.label1.Size = new Size(56, 16);
             this.label1.TabIndex = 0;
             this.label1.Text = "司机：";
             base.AutoScaleDimensions = new SizeF(8f, 16f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(0x201, 0x8d);
+            this.ClientSize = new Size(513, 141);
             base.Controls.Add(this.panelEx1);
             this.Font = new Font("宋体", 12f);
             base.FormBorderStyle = FormBorderStyle.SizableToolWindow;

@@ -32,9 +32,7 @@ namespace sweighv4
 
         public string ls_buda;
         private grproLib.GridppReport Report;
-        private string ls_xh;
         private grproLib.IGRChart ChartFa;
-        private DataTable dt;
         private string ls_sql;
         /// <summary>
         /// Inserted right after "where" and followed by " and cs='1'", so it must be a complete
@@ -374,14 +372,13 @@ namespace sweighv4
                 }
                 ls_huoming = this.cbx_huoming.Text.Trim();
             }
-            GetCurChartType();
             Report.LoadFromFile(Application.StartupPath + "\\Report\\chart_fa.grf");
             // Set after LoadFromFile so the template's own chart type does not replace the user's
             // choice.
             Report.ControlByName("ChartFa").AsChart.ChartType = GetCurChartType();
             gpv.Report = Report;
           
-            DataTable dt_earn;
+            DataTable dt_sum;
             #region 重组sql
 
             if (ls_where != null && ls_Xzhou == "货名")
@@ -400,10 +397,10 @@ namespace sweighv4
                 ls_sql = "select 货名,sum(净重) as 净重,发货日期 from fa where " + ls_where + " and 发货日期 like '" + ls_Xzhou.Replace("'", "''") + "%' and cs='1' group by 货名,发货日期 order by cdate(发货日期) desc";
             }
             #endregion
-            dt_earn = new DataTable();
+            dt_sum = new DataTable();
             try
             {
-                dt_earn = opDataBase.GetTable(ls_sql);
+                dt_sum = opDataBase.GetTable(ls_sql);
             }
             catch (Exception)
             {
@@ -422,10 +419,10 @@ namespace sweighv4
                 }
                 // If this retry without ls_where also fails, the exception leaves the click
                 // handler.
-                dt_earn = opDataBase.GetTable(ls_sql);
+                dt_sum = opDataBase.GetTable(ls_sql);
             }
             ChartFa = Report.ControlByName("ChartFa").AsChart;
-            gaccess.FillChartToReportfa(ChartFa, dt_earn);
+            gaccess.FillChartToReportfa(ChartFa, dt_sum);
 
             grproLib.IGRStaticBox txt_Title;
             txt_Title = Report.ControlByName("maintitle").AsStaticBox;

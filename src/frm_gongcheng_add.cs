@@ -39,21 +39,21 @@ namespace sweighv4
             }
             // If no row matches Parameter.str_htid, every field keeps its designer default. For
             // example, 累计方数 stays "0" and 车次 stays "1".
-            DataTable dtFilterS2Config = DataOper.dt_htidsflist(Parameter.str_htid, "fa");
-            if (dtFilterS2Config != null && dtFilterS2Config.Rows.Count > 0)
+            DataTable dtGongcheng = DataOper.dt_htidsflist(Parameter.str_htid, "fa");
+            if (dtGongcheng != null && dtGongcheng.Rows.Count > 0)
             {
-                cbx_fgongcheng.Text = dtFilterS2Config.Rows[0]["工程名称"].ToString();
-                cbx_gcbuwei.Text = dtFilterS2Config.Rows[0]["工程部位"].ToString();
+                cbx_fgongcheng.Text = dtGongcheng.Rows[0]["工程名称"].ToString();
+                cbx_gcbuwei.Text = dtGongcheng.Rows[0]["工程部位"].ToString();
 
-                cbx_fshouhuodw.Text = dtFilterS2Config.Rows[0]["收货单位"].ToString();
-                cbx_fqiangdu.Text = dtFilterS2Config.Rows[0]["强度等级"].ToString();
+                cbx_fshouhuodw.Text = dtGongcheng.Rows[0]["收货单位"].ToString();
+                cbx_fqiangdu.Text = dtGongcheng.Rows[0]["强度等级"].ToString();
 
-                cbx_ftanluo.Text = dtFilterS2Config.Rows[0]["坍落度"].ToString();
-                cbx_fjiaozhu.Text = dtFilterS2Config.Rows[0]["浇筑方式"].ToString();
-                cbx_fhtid.Text = dtFilterS2Config.Rows[0]["合同编号"].ToString();
-                cbx_fhuoming.Text = dtFilterS2Config.Rows[0]["货名"].ToString();
-                tb_flj.Text = dtFilterS2Config.Rows[0]["累计方数"].ToString();
-                tb_fcs.Text = dtFilterS2Config.Rows[0]["车次"].ToString();
+                cbx_ftanluo.Text = dtGongcheng.Rows[0]["坍落度"].ToString();
+                cbx_fjiaozhu.Text = dtGongcheng.Rows[0]["浇筑方式"].ToString();
+                cbx_fhtid.Text = dtGongcheng.Rows[0]["合同编号"].ToString();
+                cbx_fhuoming.Text = dtGongcheng.Rows[0]["货名"].ToString();
+                tb_flj.Text = dtGongcheng.Rows[0]["累计方数"].ToString();
+                tb_fcs.Text = dtGongcheng.Rows[0]["车次"].ToString();
             }
             load_biaoqian();
         }
@@ -66,30 +66,27 @@ namespace sweighv4
         /// </summary>
         public bool load_biaoqian()
         {
-            DataTable dtFilterS2Config = DataOper.dt_allshujusetlist("fa");
-            if (dtFilterS2Config != null && dtFilterS2Config.Rows.Count > 0)
+            DataTable dtFa = DataOper.dt_allshujusetlist("fa");
+            if (dtFa != null && dtFa.Rows.Count > 0)
             {
-                label16.Text = dtFilterS2Config.Rows[0]["收货单位"].ToString();
-                label17.Text = dtFilterS2Config.Rows[0]["合同编号"].ToString();
-                label18.Text = dtFilterS2Config.Rows[0]["工程名称"].ToString();
-                label19.Text = dtFilterS2Config.Rows[0]["工程部位"].ToString();
-                label28.Text = dtFilterS2Config.Rows[0]["强度等级"].ToString();
-                label31.Text = dtFilterS2Config.Rows[0]["坍落度"].ToString();
-                label36.Text = dtFilterS2Config.Rows[0]["浇筑方式"].ToString();
-                label34.Text = dtFilterS2Config.Rows[0]["货名"].ToString();
+                label16.Text = dtFa.Rows[0]["收货单位"].ToString();
+                label17.Text = dtFa.Rows[0]["合同编号"].ToString();
+                label18.Text = dtFa.Rows[0]["工程名称"].ToString();
+                label19.Text = dtFa.Rows[0]["工程部位"].ToString();
+                label28.Text = dtFa.Rows[0]["强度等级"].ToString();
+                label31.Text = dtFa.Rows[0]["坍落度"].ToString();
+                label36.Text = dtFa.Rows[0]["浇筑方式"].ToString();
+                label34.Text = dtFa.Rows[0]["货名"].ToString();
                 // 累计方数 and 车次 only get new captions. Their visibility is never changed here, so
                 // they always stay visible.
-                label21.Text = dtFilterS2Config.Rows[0]["累计方数"].ToString();
-                label37.Text = dtFilterS2Config.Rows[0]["车次"].ToString();
+                label21.Text = dtFa.Rows[0]["累计方数"].ToString();
+                label37.Text = dtFa.Rows[0]["车次"].ToString();
             }
-            if (dtFilterS2Config == null || dtFilterS2Config.Rows.Count == 0)
+            if (dtFa == null || dtFa.Rows.Count == 0)
             {
                 return false;
             }
-            string flag = dtFilterS2Config.Rows[0]["clear"].ToString();
-            flag.ToCharArray();
-
-            if (dtFilterS2Config.Rows[0]["收货单位"].ToString() != "")
+            if (dtFa.Rows[0]["收货单位"].ToString() != "")
             {
                 label16.Visible = true;
                 cbx_fshouhuodw.Visible = true;
@@ -99,7 +96,7 @@ namespace sweighv4
                 label16.Visible = false;
                 cbx_fshouhuodw.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["合同编号"].ToString() != "")
+            if (dtFa.Rows[0]["合同编号"].ToString() != "")
             {
                 label17.Visible = true;
                 cbx_fhtid.Visible = true;
@@ -109,7 +106,7 @@ namespace sweighv4
                 label17.Visible = false;
                 cbx_fhtid.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["工程名称"].ToString() != "")
+            if (dtFa.Rows[0]["工程名称"].ToString() != "")
             {
                 label18.Visible = true;
                 cbx_fgongcheng.Visible = true;
@@ -119,7 +116,7 @@ namespace sweighv4
                 label18.Visible = false;
                 cbx_fgongcheng.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["工程部位"].ToString() != "")
+            if (dtFa.Rows[0]["工程部位"].ToString() != "")
             {
                 label19.Visible = true;
                 cbx_gcbuwei.Visible = true;
@@ -129,7 +126,7 @@ namespace sweighv4
                 label19.Visible = false;
                 cbx_gcbuwei.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["强度等级"].ToString() != "")
+            if (dtFa.Rows[0]["强度等级"].ToString() != "")
             {
                 label28.Visible = true;
                 cbx_fqiangdu.Visible = true;
@@ -139,7 +136,7 @@ namespace sweighv4
                 label28.Visible = false;
                 cbx_fqiangdu.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["坍落度"].ToString() != "")
+            if (dtFa.Rows[0]["坍落度"].ToString() != "")
             {
                 label31.Visible = true;
                 cbx_ftanluo.Visible = true;
@@ -149,7 +146,7 @@ namespace sweighv4
                 label31.Visible = false;
                 cbx_ftanluo.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["浇筑方式"].ToString() != "")
+            if (dtFa.Rows[0]["浇筑方式"].ToString() != "")
             {
                 label36.Visible = true;
                 cbx_fjiaozhu.Visible = true;
@@ -159,7 +156,7 @@ namespace sweighv4
                 label36.Visible = false;
                 cbx_fjiaozhu.Visible = false;
             }
-            if (dtFilterS2Config.Rows[0]["货名"].ToString() != "")
+            if (dtFa.Rows[0]["货名"].ToString() != "")
             {
                 label34.Visible = true;
                 cbx_fhuoming.Visible = true;
@@ -294,8 +291,7 @@ namespace sweighv4
                                         new OleDbParameter("@htid", Parameter.str_htid ?? ""),
 
                     };
-                bool result = opDataBase.ExecuteSql(str_sql, param);
-                if (result)
+                if (opDataBase.ExecuteSql(str_sql, param))
                 {
                     MessageBox.Show("合同信息修改成功！", "提示信息");
                     this.DialogResult = DialogResult.OK;
@@ -313,7 +309,7 @@ namespace sweighv4
         {
             // A contract number that already exists gives a message and inserts nothing. The
             // dialog stays open.
-            if (!DataOper.dt_gccount(cbx_fhtid.Text.Trim()))
+            if (!DataOper.bl_gccount(cbx_fhtid.Text.Trim()))
             {
                 string sql = "insert into gongcheng(合同编号,货名,累计方数,车次,工程名称,工程部位,收货单位,强度等级,坍落度,浇筑方式) " +
                  " values(@htid,@huoming,@lj,@cs,@name,@buwei,@shouhuo,@qiangdu,@tanluo,@jiaozhu)";
@@ -331,8 +327,7 @@ namespace sweighv4
                                     new OleDbParameter("@tanluo", cbx_ftanluo.Text.Trim()),
                                       new OleDbParameter("@jiaozhu", cbx_fjiaozhu.Text.Trim()),
                     };
-                bool result = opDataBase.ExecuteSql(sql, param);
-                if (result)
+                if (opDataBase.ExecuteSql(sql, param))
                 {
                     MessageBox.Show("合同信息增加成功！", "提示信息");
                     this.DialogResult = DialogResult.OK;

@@ -8,9 +8,6 @@ namespace sweighv4
 {
     public partial class frm_login : Form
     {
-        bool db_sucess;
-        bool table_success;
-
         string ls_zuchets = "";
         string ls_filepath = Application.StartupPath + @"\Options.ini";
         string ls_path="";

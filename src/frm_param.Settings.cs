@@ -14,7 +14,6 @@ namespace sweighv4
 {
 	public partial class frm_param : System.Windows.Forms.Form
 	{
-		private string ls_sql = "0";
 		private string ls_filepath = Application.StartupPath + "\\Options.ini";
 		public frm_param()
 		{
@@ -69,8 +68,6 @@ namespace sweighv4
 
 		private void btn_ok_Click(object sender, System.EventArgs e)
 		{
-			string pwd=tb_pwd.Text;
-			string repwd=tb_repwd.Text;
 			if(tb_pwd.Text.Trim()=="")
 			{
 				MessageBox.Show("密码不能为空!","提示信息");

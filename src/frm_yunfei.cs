@@ -61,8 +61,7 @@ namespace sweighv4
             // Delete only zeroes gls and dunjia: the name stays in cizu and shows again with
             // zeros. Every bbzz='f' row with that name is reset.
             string sql = "update cizu set gls=0, dunjia=0 where  bbzz='f'and cczz='" + name.Replace("'", "''") + "'";
-            bool flag = opDataBase.getcom(sql);
-            if (flag)
+            if (opDataBase.getcom(sql))
             {
                 MessageBox.Show("运价信息删除成功！", "提示信息");
                 this.BindData();

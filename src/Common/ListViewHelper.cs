@@ -38,7 +38,7 @@ namespace Common
                 (lv.ListViewItemSorter as ListViewColumnSorter).SortColumn = e.Column;
                 (lv.ListViewItemSorter as ListViewColumnSorter).Order = SortOrder.Ascending;
             }
-            (sender as ListView).Sort();//执行排序（方法3）
+            lv.Sort();//执行排序（方法3）
         }
     }
     /// <summary>
